@@ -1,8 +1,8 @@
 using System;
-using ada_runtime_pkg;
+using static ada_runtime_pkg;
 using binary_search_pkg;
 using unbounded_strings_pkg;
-using numbers_pkg;
+using static numbers_pkg;
 using random_number_generators_pkg;
 using runtime_exceptions_pkg;
 using selection_sort_pkg;
