@@ -53,7 +53,7 @@ public static class ada_runtime_pkg {
 	// RAPTOR's input dialog: the prompt goes to standard error, the answer comes from standard input.
 	public static value prompt_dialog(string prompt, bool number_only) {
 		for (;;) {
-			Console.Error.Write(prompt);
+			Console.Error.WriteLine(prompt);
 			string line = Console.ReadLine();
 			if (line == null) {
 				throw new System.IO.EndOfStreamException("no input left for" + prompt);
