@@ -12,9 +12,7 @@ using ada_finalization_controlled_pkg;
 using ada_strings_pkg;
 
 internal class MyType {
-	internal static System.Random random_generator;
 	public static void Main() {
-		random_generator = new System.Random();
 		ada_interpreter_pkg.adainit();
 		numbers.value Numero_Pos = new numbers.value();
 		numbers.value Temporal = new numbers.value();
